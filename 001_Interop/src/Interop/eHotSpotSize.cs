@@ -1,0 +1,10 @@
+namespace PESGO32BLib
+{
+
+    public enum eHotSpotSize
+    {
+        PEHSS_SMALL = 0,
+        PEHSS_MEDIUM = 1,
+        PEHSS_LARGE = 2
+    }
+}

@@ -1,0 +1,28 @@
+namespace PESGO32BLib
+{
+
+    public enum ePEactions
+    {
+        REINITIALIZE_RESETIMAGE = 0,
+        REINITIALIZE = 1,
+        RESET_IMAGE = 2,
+        INVALIDATE_RECT = 3,
+        LAUNCH_MAXIMIZE = 4,
+        LAUNCH_CUSTOMIZE_DIALOG = 5,
+        LAUNCH_EXPORT_DIALOG = 6,
+        LAUNCH_TEXT_EXPORT_DIALOG = 7,
+        LAUNCH_PRINT_DIALOG = 8,
+        LAUNCH_POPUP_MENU = 11,
+        COPY_META_TO_CLIPBOARD = 12,
+        COPY_META_TO_FILE = 13,
+        COPY_BMP_TO_CLIPBOARD = 14,
+        COPY_BMP_TO_FILE = 15,
+        REINITIALIZE_QUICK = 17,
+        PRINT_GRAPH = 18,
+        UNDO_ZOOM = 19,
+        REVERT_TO_DEFAULTS = 20,
+        COPY_JPEG_TO_FILE = 22,
+        COPY_PNG_TO_CLIPBOARD = 23,
+        COPY_PNG_TO_FILE = 24
+    }
+}

@@ -1,0 +1,10 @@
+namespace PESGO32BLib {
+    
+    
+    public enum eYearMonthDayPrompt {
+        
+        PEDP_ENABLED = 0,
+        
+        PEDP_DISABLED = 1,
+    }
+}
