@@ -716,5 +716,608 @@ namespace PESGO32BLib {
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(-552)]
         void AboutBox();
+
+        [DispId(417)]
+        eMenuControl MaximizeMenu { get; set; }
+
+        [DispId(418)]
+        eMenuControl CustomizeDialogMenu { get; set; }
+
+        [DispId(419)]
+        eMenuControl ExportDialogMenu { get; set; }
+
+        [DispId(420)]
+        eMenuControl HelpMenu { get; set; }
+
+        [DispId(421)]
+        eMenuControl BorderTypeMenu { get; set; }
+
+        [DispId(422)]
+        eMenuControl ShowLegendMenu { get; set; }
+
+        [DispId(423)]
+        eMenuControl LegendLocationMenu { get; set; }
+
+        [DispId(424)]
+        eMenuControl ShowTableAnnotationsMenu { get; set; }
+
+        [DispId(425)]
+        eMenuControl MultiAxisStyleMenu { get; set; }
+
+        [DispId(426)]
+        eMenuControl FixedFontMenu { get; set; }
+
+        [DispId(427)]
+        bool ShowAllTableAnnotations { get; set; }
+
+        [DispId(428)]
+        bool ShowLegend { get; set; }
+
+        [DispId(429)]
+        eMenuControl GridLineMenu { get; set; }
+
+        [DispId(430)]
+        eMenuControl PlotMethodMenu { get; set; }
+
+        [DispId(431)]
+        eMenuControl GridInFrontMenu { get; set; }
+
+        [DispId(432)]
+        eMenuControl TreatComparisonsMenu { get; set; }
+
+        [DispId(433)]
+        eMenuControl MarkDataPointsMenu { get; set; }
+
+        [DispId(434)]
+        eMenuControl ShowAnnotationsMenu { get; set; }
+
+        [DispId(435)]
+        eMenuControl UndoZoomMenu { get; set; }
+
+        [DispId(436)]
+        eMenuControl IncludeDataLabelsMenu { get; set; }
+
+        [DispId(437)]
+        eMenuControl BitmapGradientMenu { get; set; }
+
+        [DispId(438)]
+        bool BitmapGradientMode { get; set; }
+
+        [DispId(439)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint DeskGradientStart { get; set; }
+
+        [DispId(440)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint DeskGradientEnd { get; set; }
+
+        [DispId(441)]
+        eGradientStyle DeskGradientStyle { get; set; }
+
+        [DispId(442)]
+        string DeskBmpFilename { get; set; }
+
+        [DispId(443)]
+        eBitmapStyle DeskBmpStyle { get; set; }
+
+        [DispId(444)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint GraphGradientStart { get; set; }
+
+        [DispId(445)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint GraphGradientEnd { get; set; }
+
+        [DispId(446)]
+        eGradientStyle GraphGradientStyle { get; set; }
+
+        [DispId(447)]
+        string GraphBmpFilename { get; set; }
+
+        [DispId(448)]
+        eBitmapStyle GraphBmpStyle { get; set; }
+
+        [DispId(449)]
+        bool PngIsTransparent { get; set; }
+
+        [DispId(450)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint PngTransparentColor { get; set; }
+
+        [DispId(451)]
+        bool PngIsInterlaced { get; set; }
+
+        [DispId(452)]
+        eGradientStyle JpgQuality { get; set; }
+
+        [DispId(76)]
+        bool AllowBestFitCurve { get; set; }
+
+        [DispId(77)]
+        bool AllowSpline { get; set; }
+
+        [DispId(78)]
+        bool NegativeFromXAxis { get; set; }
+
+        [DispId(79)]
+        bool ManualXAxisTicknLine { get; set; }
+
+        [DispId(80)]
+        bool ManualYAxisTicknLine { get; set; }
+
+        [DispId(81)]
+        bool ManualRYAxisTicknLine { get; set; }
+
+        [DispId(82)]
+        eBubbleSize BubbleSize { get; set; }
+
+        [DispId(83)]
+        ePointSize PointSize { get; set; }
+
+        [DispId(84)]
+        eBestFitDegree BestFitDegree { get; set; }
+
+        [DispId(85)]
+        eCurveGranularity CurveGranularity { get; set; }
+
+        [DispId(86)]
+        eAllowDataLabels AllowDataLabels { get; set; }
+
+        [DispId(87)]
+        double ManualXAxisTick { get; set; }
+
+        [DispId(88)]
+        double ManualXAxisLine { get; set; }
+
+        [DispId(89)]
+        double ManualYAxisTick { get; set; }
+
+        [DispId(90)]
+        double ManualYAxisLine { get; set; }
+
+        [DispId(91)]
+        double ManualRYAxisTick { get; set; }
+
+        [DispId(92)]
+        double ManualRYAxisLine { get; set; }
+
+        [DispId(93)]
+        double NullDataValueY { get; set; }
+
+        [DispId(94)]
+        bool AllowLine { get; set; }
+
+        [DispId(95)]
+        bool AllowStick { get; set; }
+
+        [DispId(96)]
+        bool AllowPoint { get; set; }
+
+        [DispId(97)]
+        bool AllowBestFitLine { get; set; }
+
+        [DispId(98)]
+        eAllowZooming AllowZooming { get; set; }
+
+        [DispId(99)]
+        bool ZoomMode { get; set; }
+
+        [DispId(100)]
+        double ZoomMinX { get; set; }
+
+        [DispId(101)]
+        double ZoomMaxX { get; set; }
+
+        [DispId(102)]
+        double ZoomMinY { get; set; }
+
+        [DispId(103)]
+        double ZoomMaxY { get; set; }
+
+        [DispId(104)]
+        bool ForceRightYAxis { get; set; }
+
+        [DispId(105)]
+        bool AllowPointsPlusLine { get; set; }
+
+        [DispId(106)]
+        bool AllowPointsPlusSpline { get; set; }
+
+        [DispId(107)]
+        eSymbolFrequency SymbolFrequency { get; set; }
+
+        [DispId(108)]
+        ePEactions PEactions { get; set; }
+
+        [DispId(109)]
+        short PEnarg1 { get; set; }
+
+        [DispId(110)]
+        short PEnarg2 { get; set; }
+
+        [DispId(111)]
+        string PEstrarg1 { get; set; }
+
+        [DispId(137)]
+        eCursorMode CursorMode { get; set; }
+
+        [DispId(138)]
+        short CursorSubset { get; set; }
+
+        [DispId(139)]
+        int CursorPoint { get; set; }
+
+        [DispId(248)]
+        bool XAxisLongTicks { get; set; }
+
+        [DispId(249)]
+        bool TXAxisLongTicks { get; set; }
+
+        [DispId(251)]
+        string LeftMargin { get; set; }
+
+        [DispId(252)]
+        string TopMargin { get; set; }
+
+        [DispId(253)]
+        string RightMargin { get; set; }
+
+        [DispId(254)]
+        string BottomMargin { get; set; }
+
+        [DispId(255)]
+        bool AllowOleExport { get; set; }
+
+        [DispId(256)]
+        bool AutoScaleData { get; set; }
+
+        [DispId(258)]
+        int ArrowCursor { get; set; }
+
+        [DispId(259)]
+        int HandCursor { get; set; }
+
+        [DispId(260)]
+        int ZoomCursor { get; set; }
+
+        [DispId(261)]
+        int NoDropCursor { get; set; }
+
+        [DispId(263)]
+        bool Custom { get; set; }
+
+        [DispId(264)]
+        bool CacheBmp { get; set; }
+
+        [DispId(265)]
+        bool Painting { get; set; }
+
+        [DispId(266)]
+        bool NoCustomParms { get; set; }
+
+        [DispId(267)]
+        bool NoHelp { get; set; }
+
+        [DispId(268)]
+        bool AllowTitleHotSpots { get; set; }
+
+        [DispId(269)]
+        bool AllowSubTitleHotSpots { get; set; }
+
+        [DispId(270)]
+        bool AllowBottomTitleHotSpots { get; set; }
+
+        [DispId(271)]
+        bool AllowJpegOutput { get; set; }
+
+        [DispId(272)]
+        string HelpFileName { get; set; }
+
+        [DispId(273)]
+        int DataHotSpotLimit { get; set; }
+
+        [DispId(274)]
+        int HourGlassThreshold { get; set; }
+
+        [DispId(275)]
+        bool NoHiddenLinesInArea { get; set; }
+
+        [DispId(276)]
+        bool SpecificPlotModeColor { get; set; }
+
+        [DispId(277)]
+        int LogicalLimit { get; set; }
+
+        [DispId(278)]
+        bool NullDataGaps { get; set; }
+
+        [DispId(279)]
+        bool AllowStep { get; set; }
+
+        [DispId(280)]
+        bool ScrollingVertZoom { get; set; }
+
+        [DispId(281)]
+        string AxisFormatY { get; set; }
+
+        [DispId(282)]
+        string AxisFormatRY { get; set; }
+
+        [DispId(283)]
+        double ZoomMinRY { get; set; }
+
+        [DispId(284)]
+        double ZoomMaxRY { get; set; }
+
+        [DispId(285)]
+        short ThreeDThreshold { get; set; }
+
+        [DispId(286)]
+        eHotSpotSize HotSpotSize { get; set; }
+
+        [DispId(287)]
+        bool AllowAxisLabelHotSpots { get; set; }
+
+        [DispId(288)]
+        bool AllowAxisHotSpots { get; set; }
+
+        [DispId(289)]
+        bool BestFitFix { get; set; }
+
+        [DispId(209)]
+        eShowAxis ShowXAxis { get; set; }
+
+        [DispId(210)]
+        eGridStyle GridStyle { get; set; }
+
+        [DispId(211)]
+        bool InvertedYAxis { get; set; }
+
+        [DispId(212)]
+        bool InvertedRYAxis { get; set; }
+
+        [DispId(213)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint YAxisColor { get; set; }
+
+        [DispId(214)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint RYAxisColor { get; set; }
+
+        [DispId(215)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint XAxisColor { get; set; }
+
+        [DispId(216)]
+        float FontSizeLegendCntl { get; set; }
+
+        [DispId(217)]
+        bool YAxisLongTicks { get; set; }
+
+        [DispId(218)]
+        bool RYAxisLongTicks { get; set; }
+
+        [DispId(219)]
+        eMultiAxesSeparators MultiAxesSeparators { get; set; }
+
+        [DispId(220)]
+        short ZoomMinAxis { get; set; }
+
+        [DispId(221)]
+        short ZoomMaxAxis { get; set; }
+
+        [DispId(223)]
+        bool ScrollingHorzZoom { get; set; }
+
+        [DispId(224)]
+        bool NoRandomPointsToExport { get; set; }
+
+        [DispId(225)]
+        bool XAxisVertNumbering { get; set; }
+
+        [DispId(226)]
+        double NullDataValueX { get; set; }
+
+        [DispId(227)]
+        bool UsingXDataII { get; set; }
+
+        [DispId(228)]
+        eDateTimeMode DateTimeMode { get; set; }
+
+        [DispId(229)]
+        eSpecificPlotMode SpecificPlotMode { get; set; }
+
+        [DispId(230)]
+        bool AllowBar { get; set; }
+
+        [DispId(231)]
+        bool AllowArea { get; set; }
+
+        [DispId(232)]
+        short TXAxisComparisonSubsets { get; set; }
+
+        [DispId(233)]
+        string TXAxisLabel { get; set; }
+
+        [DispId(234)]
+        short ScaleForTXData { get; set; }
+
+        [DispId(235)]
+        eScaleControl TXAxisScaleControl { get; set; }
+
+        [DispId(236)]
+        eManualScaleControl ManualScaleControlTX { get; set; }
+
+        [DispId(237)]
+        double ManualMinTX { get; set; }
+
+        [DispId(238)]
+        double ManualMaxTX { get; set; }
+
+        [DispId(239)]
+        bool ManualTXAxisTicknLine { get; set; }
+
+        [DispId(240)]
+        double ManualTXAxisTick { get; set; }
+
+        [DispId(241)]
+        double ManualTXAxisLine { get; set; }
+
+        [DispId(242)]
+        bool ForceTopXAxis { get; set; }
+
+        [DispId(243)]
+        bool XAxisOnTop { get; set; }
+
+        [DispId(244)]
+        eShowAxis ShowTXAxis { get; set; }
+
+        [DispId(245)]
+        bool InvertedXAxis { get; set; }
+
+        [DispId(246)]
+        bool InvertedTXAxis { get; set; }
+
+        [DispId(247)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint TXAxisColor { get; set; }
+
+        [DispId(290)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint BoxPlotColor { get; set; }
+
+        [DispId(291)]
+        bool AllowRibbon { get; set; }
+
+        [DispId(292)]
+        eSpecialScaling SpecialScalingY { get; set; }
+
+        [DispId(293)]
+        eSpecialScaling SpecialScalingRY { get; set; }
+
+        [DispId(294)]
+        short LogTickThreshold { get; set; }
+
+        [DispId(298)]
+        short AutoMinMaxPadding { get; set; }
+
+        [DispId(299)]
+        eLegendLocation LegendLocation { get; set; }
+
+        [DispId(300)]
+        bool NoGridLineMultiples { get; set; }
+
+        [DispId(301)]
+        double StartTime { get; set; }
+
+        [DispId(302)]
+        double EndTime { get; set; }
+
+        [DispId(303)]
+        string AxisFormatX { get; set; }
+
+        [DispId(304)]
+        string AxisFormatTX { get; set; }
+
+        [DispId(305)]
+        bool AllowContourLines { get; set; }
+
+        [DispId(306)]
+        bool AllowContourColors { get; set; }
+
+        [DispId(307)]
+        double ManualMinZ { get; set; }
+
+        [DispId(308)]
+        double ManualMaxZ { get; set; }
+
+        [DispId(309)]
+        eManualScaleControl ManualScaleControlZ { get; set; }
+
+        [DispId(310)]
+        double ManualZAxisLine { get; set; }
+
+        [DispId(311)]
+        short ContourLineLabelDensity { get; set; }
+
+        [DispId(312)]
+        bool SpecialDateTimeMode { get; set; }
+
+        [DispId(317)]
+        bool AllowPage1 { get; set; }
+
+        [DispId(318)]
+        bool AllowPage2 { get; set; }
+
+        [DispId(319)]
+        bool AllowSubsetsPage { get; set; }
+
+        [DispId(320)]
+        bool AllowFontPage { get; set; }
+
+        [DispId(321)]
+        bool AllowColorPage { get; set; }
+
+        [DispId(322)]
+        bool AllowStylePage { get; set; }
+
+        [DispId(323)]
+        bool AllowAxisPage { get; set; }
+
+        [DispId(324)]
+        short MaxDataPrecision { get; set; }
+
+        [DispId(325)]
+        eMinimumPointSize MinimumPointSize { get; set; }
+
+        [DispId(331)]
+        int ImageAdjustLeft { get; set; }
+
+        [DispId(332)]
+        int ImageAdjustRight { get; set; }
+
+        [DispId(333)]
+        int ImageAdjustTop { get; set; }
+
+        [DispId(334)]
+        int ImageAdjustBottom { get; set; }
+
+        [DispId(335)]
+        bool ModalDialogs { get; set; }
+
+        [DispId(336)]
+        bool ModelessOnTop { get; set; }
+
+        [DispId(337)]
+        bool ModelessAutoClose { get; set; }
+
+        [DispId(338)]
+        int DialogResult { get; set; }
+
+        [DispId(339)]
+        bool CustomGridNumbersY { get; set; }
+
+        [DispId(340)]
+        bool CustomGridNumbersRY { get; set; }
+
+        float get_XData(int subsetindex, int pointindex);
+
+        void set_XData(int subsetindex, int pointindex, float p2);
+
+        int Points { get; set; }
+
+        int Subsets { get; set; }
+
+        string MainTitle { get; set; }
+
+        string SubTitle { get; set; }
+
+        string XAxisLabel { get; set; }
+
+        string YAxisLabel { get; set; }
+
+        short WorkingAxis { get; set; }
+
+        eScaleControl XAxisScaleControl { get; set; }
     }
 }

@@ -8,5 +8,7 @@ namespace PESGO32BLib {
         PEAC_NORMAL = 1,
         
         PEAC_LOG = 2,
+        
+        ForceExtrema = 3,
     }
 }

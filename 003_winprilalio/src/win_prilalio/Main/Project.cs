@@ -195,4 +195,17 @@ namespace PRILALIO
 			}
 		}
 	}
+
+	public enum Units
+	{
+		Metric,
+		English
+	}
+
+	public enum Coast
+	{
+		Atlantic,
+		Gulf,
+		Pacific
+	}
 }
