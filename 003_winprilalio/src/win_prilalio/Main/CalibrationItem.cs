@@ -221,7 +221,7 @@ namespace PRILALIO
 	[Serializable()]
 	public class AlternativeItem: CalibrationItem, ICloneable {
 
-		[DllImport("ceacalc.dll")]
+		[DllImport("PRILALIOCalc.dll")]
 		extern static void PRILALIOCalc(ref double as1, ref double as2, ref double Ac, 
 	         ref double Abm, ref double k_en, ref double k_ex, ref double Lc, 
 						ref double n, ref double Rc, ref double T,
