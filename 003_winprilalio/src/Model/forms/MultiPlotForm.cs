@@ -365,6 +365,7 @@ namespace PRILALIO
 								areaPlot1.XAxisTitle = string.Format("Channel Area {0}^2", this.project.UnitString);
 								
 							}
+							else continue;
 							break;
 					}
 					
