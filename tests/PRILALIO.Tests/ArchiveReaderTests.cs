@@ -65,5 +65,21 @@ namespace PRILALIO.Tests
 				File.Delete(path);
 			}
 		}
+
+		[Fact]
+		public void ImportReturnsNullAndClosesAFileThatIsNoArchive()
+		{
+			string path = Path.GetTempFileName();
+			try
+			{
+				File.WriteAllText(path, "<?xml version=\"1.0\"?><Project />");
+				Assert.Null(new ArchiveReader(path).Import());
+				new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
+			}
+			finally
+			{
+				File.Delete(path);
+			}
+		}
 	}
 }

@@ -20,6 +20,12 @@ namespace PRILALIO
 
 			reader.ReadBytes(3072);
 
+			if(reader.BaseStream.Length < 3074)
+			{
+				reader.Close();
+				return null;
+			}
+
 			Project ret = new Project("Project");
 			ret.Children.Clear();
 

@@ -23,13 +23,13 @@ namespace Preferences
 		{
 			this.filename = filename;
             //set the folder it will be stored in
-            folder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\";
+            folder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
         }
 		//default constructor
 		public Preferences()
 		{
             //set the folder it will be stored in
-            folder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\";
+            folder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
         }
 		#region Hashcode methods
 		public object this[string s]
@@ -58,7 +58,7 @@ namespace Preferences
 			FileStream stream = null;
 			try
 			{
-				stream = new FileStream(folder + filename, FileMode.Create);
+				stream = new FileStream(Path.Combine(folder, filename), FileMode.Create);
 				SoapFormatter formatter = new SoapFormatter();
                 //write out the hashtable that contains the preferences
 				formatter.Serialize(stream, table);
@@ -76,7 +76,7 @@ namespace Preferences
         /// </summary>
 		public void Load()
 		{
-			FileStream stream = new FileStream(folder + filename, FileMode.Open);
+			FileStream stream = new FileStream(Path.Combine(folder, filename), FileMode.Open);
 			try
 			{
 				SoapFormatter formatter = new SoapFormatter();

@@ -744,7 +744,7 @@ namespace PRILALIO
 			Preferences.MRUList mru = ((Preferences.MRUList) preferences["MRU"]);
 			foreach(string s in mru.List)
 			{
-				foreach(MenuItem mi in fileMenu.MenuItems)
+				foreach(MenuItem mi in new System.Collections.ArrayList(fileMenu.MenuItems))
 				{
 					if (mi!= null && mi.Text == s) fileMenu.MenuItems.Remove(mi);
 				}
@@ -753,7 +753,17 @@ namespace PRILALIO
 			foreach (string name in mru.List)
 			{
 				MenuItem mi = new MenuItem(name);
+				mi.Click += new EventHandler(this.mruItem_Click);
 				fileMenu.MenuItems.Add(fileMenu.MenuItems.Count - 1, mi);
+			}
+		}
+
+		private void mruItem_Click(object sender, System.EventArgs e)
+		{
+			LoadProject(((MenuItem) sender).Text);
+			if (project != null)
+			{
+				projectItemTree1.RefreshTree(project);
 			}
 		}
 
@@ -1094,7 +1104,7 @@ namespace PRILALIO
 
 		private void fileExampleItem_Click(object sender, System.EventArgs e)
 		{
-			string filename = Application.StartupPath + "\\Masonboro Inlet.prilalio";
+			string filename = Path.Combine(Application.StartupPath, "Masonboro Inlet.prilalio");
 			LoadProject(filename);
 			if (project != null)
 			{
