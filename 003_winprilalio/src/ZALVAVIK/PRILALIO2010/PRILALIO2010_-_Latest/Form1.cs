@@ -795,6 +795,11 @@ namespace PRILALIO
 
 		private void alternativeTree_AfterLabelEdit(object sender, System.Windows.Forms.NodeLabelEditEventArgs e)
 		{
+			if (e.Label == null || e.Label.Length == 0)
+			{
+				e.CancelEdit = true;
+				return;
+			}
 			ItemNode itemNode = e.Node as ItemNode;
 			if (itemNode != null)
 			{
