@@ -84,18 +84,17 @@ namespace AxPESGO32BLib
 			using (Font bold = new Font(font.FontFamily, font.Size * 1.3f, FontStyle.Bold))
 			{
 				g.FillRectangle(Brushes.White, bounds);
-				StringFormat center = new StringFormat();
-				center.Alignment = StringAlignment.Center;
-				int lineHeight = font.Height + 4;
-				int top = bounds.Top + 4;
-				g.DrawString(Get<string>("MainTitle"), bold, Brushes.Black, new RectangleF(bounds.Left, top, bounds.Width, bold.Height), center);
-				top += bold.Height + 2;
-				g.DrawString(Get<string>("SubTitle"), font, Brushes.Black, new RectangleF(bounds.Left, top, bounds.Width, lineHeight), center);
+				float lineHeight = font.GetHeight(g) + 4;
+				float top = bounds.Top + 4;
+				float middle = bounds.Left + bounds.Width / 2f;
+				DrawCentered(g, Get<string>("MainTitle"), bold, middle, top);
+				top += bold.GetHeight(g) + 2;
+				DrawCentered(g, Get<string>("SubTitle"), font, middle, top);
 				top += lineHeight;
 
 				int subsets = Get<int>("Subsets");
 				int points = Get<int>("Points");
-				Rectangle plot = Rectangle.FromLTRB(bounds.Left + 70, top + 8, bounds.Right - 70, bounds.Bottom - 3 * lineHeight - 8);
+				Rectangle plot = Rectangle.FromLTRB(bounds.Left + 70, (int)top + 8, bounds.Right - 70, bounds.Bottom - (int)(3 * lineHeight) - 8);
 				if (plot.Width < 10 || plot.Height < 10)
 					return;
 
@@ -123,12 +122,12 @@ namespace AxPESGO32BLib
 					g.DrawLine(Pens.LightGray, plot.Left, gy, plot.Right, gy);
 					string xText = (minX + (maxX - minX) * i / 5).ToString("G4");
 					string yText = (minY + (maxY - minY) * i / 5).ToString("G4");
-					g.DrawString(xText, font, Brushes.Black, gx - g.MeasureString(xText, font).Width / 2, plot.Bottom + 2);
-					g.DrawString(yText, font, Brushes.Black, plot.Left - g.MeasureString(yText, font).Width - 2, gy - font.Height / 2);
+					DrawCentered(g, xText, font, gx, plot.Bottom + 2);
+					g.DrawString(yText, font, Brushes.Black, plot.Left - g.MeasureString(yText, font).Width - 2, gy - font.GetHeight(g) / 2);
 				}
-				g.DrawString(Get<string>("XAxisLabel"), font, Brushes.Black, new RectangleF(plot.Left, plot.Bottom + lineHeight, plot.Width, lineHeight), center);
-				DrawVertical(g, Label("YAxisLabel", 0), font, bounds.Left + 2, plot, center);
-				DrawVertical(g, Label("YAxisLabel", 1), font, plot.Right + 4, plot, center);
+				DrawCentered(g, Get<string>("XAxisLabel"), font, plot.Left + plot.Width / 2f, plot.Bottom + lineHeight);
+				DrawVertical(g, Label("YAxisLabel", 0), font, bounds.Left + 2, plot);
+				DrawVertical(g, Label("YAxisLabel", 1), font, plot.Right + 4, plot);
 
 				// one line a subset, with the legend below
 				float legendX = plot.Left;
@@ -146,7 +145,7 @@ namespace AxPESGO32BLib
 						if (points > 1)
 							g.DrawLines(pen, line);
 						string label = Get<string>("SubsetLabels", (short)s);
-						g.DrawLine(pen, legendX, legendY + font.Height / 2, legendX + 20, legendY + font.Height / 2);
+						g.DrawLine(pen, legendX, legendY + lineHeight / 2, legendX + 20, legendY + lineHeight / 2);
 						g.DrawString(label, font, Brushes.Black, legendX + 24, legendY);
 						legendX += 40 + g.MeasureString(label, font).Width;
 					}
@@ -154,12 +153,19 @@ namespace AxPESGO32BLib
 			}
 		}
 
-		private static void DrawVertical(Graphics g, string text, Font font, float left, Rectangle plot, StringFormat center)
+		// text is drawn at a point, not in a rectangle, which Mono does not draw when printing
+		private static void DrawCentered(Graphics g, string text, Font font, float middle, float top)
+		{
+			if (text != null)
+				g.DrawString(text, font, Brushes.Black, middle - g.MeasureString(text, font).Width / 2, top);
+		}
+
+		private static void DrawVertical(Graphics g, string text, Font font, float left, Rectangle plot)
 		{
 			System.Drawing.Drawing2D.GraphicsState state = g.Save();
 			g.TranslateTransform(left, plot.Bottom);
 			g.RotateTransform(-90);
-			g.DrawString(text, font, Brushes.Black, new RectangleF(0, 0, plot.Height, font.Height + 4), center);
+			DrawCentered(g, text, font, plot.Height / 2f, 0);
 			g.Restore(state);
 		}
 
@@ -167,7 +173,13 @@ namespace AxPESGO32BLib
 		{
 			PrintDocument document = new PrintDocument();
 			document.DefaultPageSettings.Landscape = landscape;
-			document.PrintPage += delegate(object sender, PrintPageEventArgs e) { Draw(e.Graphics, e.MarginBounds); };
+			document.PrintPage += delegate(object sender, PrintPageEventArgs e)
+			{
+				// drawn in points (not in hundredths of an inch): Mono's printer places text in points
+				Rectangle margins = e.MarginBounds;
+				e.Graphics.PageUnit = GraphicsUnit.Point;
+				Draw(e.Graphics, new Rectangle(margins.X * 72 / 100, margins.Y * 72 / 100, margins.Width * 72 / 100, margins.Height * 72 / 100));
+			};
 			document.Print();
 			return true;
 		}

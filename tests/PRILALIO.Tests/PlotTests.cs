@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Drawing.Printing;
 using System.Windows.Forms;
 using AxPESGO32BLib;
 using Xunit;
@@ -40,6 +42,32 @@ namespace PRILALIO.Tests
 				Assert.Equal((float)alternative.Area.VmEq[10], area.get_YData(0, 10));
 				Assert.Equal((float)alternative.Area.VcMax[10], area.get_YData(1, 10));
 				Assert.Equal((float)alternative.Area.AcMax[199], area.get_XData(1, 199));
+			}
+		}
+
+		[Fact]
+		public void PrintingTheProjectNodeDrawsTheSummaryTable()
+		{
+			using (Form1 form = new Form1())
+			using (Bitmap page = new Bitmap(850, 1100))
+			using (Graphics g = Graphics.FromImage(page))
+			{
+				form.Show();
+				Private.Call(form, "fileNewItem_Click", null, EventArgs.Empty);
+				page.SetResolution(100, 100);
+				g.Clear(Color.White);
+				Rectangle margins = new Rectangle(100, 100, 650, 900);
+				Private.Call(form, "printDocument1_PrintPage", null, new PrintPageEventArgs(g, margins, new Rectangle(0, 0, 850, 1100), new PageSettings()));
+
+				int inked = 0;
+				for (int x = 0; x < 850; x++)
+					for (int y = 0; y < 1100; y++)
+						if (page.GetPixel(x, y).R < 128)
+						{
+							Assert.True(margins.Contains(x, y));
+							inked++;
+						}
+				Assert.True(inked > 500);
 			}
 		}
 

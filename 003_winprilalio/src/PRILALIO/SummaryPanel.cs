@@ -32,45 +32,57 @@ namespace PRILALIO
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
-			PrintTable(e.Graphics, ClientRectangle);
+			DrawTable(e.Graphics, ClientRectangle);
 		}
 
+		// bounds in hundredths of an inch, as PrintPageEventArgs.MarginBounds
 		public void PrintTable(Graphics g, Rectangle bounds)
+		{
+			// drawn on an image first, a pixel a hundredth of an inch: Mono places text in device
+			// units whatever the page unit, so that on a printer text and lines would not meet
+			using (Bitmap image = new Bitmap(bounds.Width, bounds.Height))
+			{
+				using (Graphics ig = Graphics.FromImage(image))
+				{
+					DrawTable(ig, new Rectangle(0, 0, image.Width, image.Height));
+				}
+				g.DrawImage(image, bounds);
+			}
+		}
+
+		private void DrawTable(Graphics g, Rectangle bounds)
 		{
 			if (project == null) return;
 
 			string u = project.UnitString;
-			string[] header = new string[] {"Name", "Channel Velocity, " + u + "/sec",
-				"Equilibrium Area, " + u + "^2", "Bay Tide Amplitude, " + u};
-			float[] widths = new float[] {0.34f, 0.22f, 0.22f, 0.22f};
+			string[] header = new string[] {"Name", "Channel Velocity\n" + u + "/sec",
+				"Equilibrium Area\n" + u + "^2", "Bay Tide Amplitude\n" + u};
 			Font bold = new Font(Font, FontStyle.Bold);
-			int rowHeight = Font.Height + 8;
-			int y = bounds.Top;
+			float rowHeight = Font.GetHeight(g) + 8;
+			float y = bounds.Top;
 
 			g.DrawString(project.Title, bold, Brushes.Black, bounds.Left, y);
 			y += rowHeight;
-			DrawRow(g, bold, header, widths, bounds, y, rowHeight);
-			y += rowHeight;
-			foreach (ProjectItem pi in project.Children)
+			DrawRow(g, bold, header, bounds, y, 2 * rowHeight);
+			y += 2 * rowHeight;
+			foreach (CalibrationItem ci in project.Children)
 			{
-				CalibrationItem ci = pi as CalibrationItem;
-				if (ci == null) continue;
 				string[] cells = new string[] {ci.Name, ci.ChannelVelocity.ToString("0.000"),
 					ci.EquilbriumArea.ToString("0"), ci.BayTideAmplitude.ToString("0.000")};
-				DrawRow(g, Font, cells, widths, bounds, y, rowHeight);
+				DrawRow(g, Font, cells, bounds, y, rowHeight);
 				y += rowHeight;
 			}
 			bold.Dispose();
 		}
 
-		private void DrawRow(Graphics g, Font font, string[] cells, float[] widths, Rectangle bounds, int y, int rowHeight)
+		private void DrawRow(Graphics g, Font font, string[] cells, Rectangle bounds, float y, float rowHeight)
 		{
 			float x = bounds.Left;
 			for (int i = 0; i < cells.Length; i++)
 			{
-				RectangleF cell = new RectangleF(x, y, widths[i] * (bounds.Width - 1), rowHeight);
+				RectangleF cell = new RectangleF(x, y, (bounds.Width - 1) / (float)cells.Length, rowHeight);
 				g.DrawRectangle(Pens.Gray, cell.X, cell.Y, cell.Width, cell.Height);
-				g.DrawString(cells[i], font, Brushes.Black, new RectangleF(cell.X + 4, cell.Y + 4, cell.Width - 8, cell.Height - 4));
+				g.DrawString(cells[i], font, Brushes.Black, cell.X + 4, cell.Y + 4);
 				x += cell.Width;
 			}
 		}
