@@ -71,10 +71,10 @@ namespace AxPESGO32BLib
 			return values.TryGetValue(Key(name, index), out value) ? (T)value : default(T);
 		}
 
-		private string Label(string name, short axis)
+		private string YAxisLabel(short axis)
 		{
 			object value;
-			values.TryGetValue(name + "(" + axis + ")", out value);
+			values.TryGetValue("YAxisLabel(" + axis + ")", out value);
 			return value as string;
 		}
 
@@ -126,8 +126,8 @@ namespace AxPESGO32BLib
 					g.DrawString(yText, font, Brushes.Black, plot.Left - g.MeasureString(yText, font).Width - 2, gy - font.GetHeight(g) / 2);
 				}
 				DrawCentered(g, Get<string>("XAxisLabel"), font, plot.Left + plot.Width / 2f, plot.Bottom + lineHeight);
-				DrawVertical(g, Label("YAxisLabel", 0), font, bounds.Left + 2, plot);
-				DrawVertical(g, Label("YAxisLabel", 1), font, plot.Right + 4, plot);
+				DrawVertical(g, YAxisLabel(0), font, bounds.Left + 2, plot);
+				DrawVertical(g, YAxisLabel(1), font, plot.Right + 4, plot);
 
 				// one line a subset, with the legend below
 				float legendX = plot.Left;
