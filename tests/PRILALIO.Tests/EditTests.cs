@@ -68,16 +68,39 @@ namespace PRILALIO.Tests
 		}
 
 		[Fact]
-		public void RenameInTheTreeKeepsTheNameWhenCancelledOrBlank()
+		public void RenameInTheTreeKeepsTheNameWhenCancelledOrBlankAndOutlastsTheNextChange()
 		{
 			ItemNode node = (ItemNode)tree.Nodes[0].Nodes[1];
+			tree.SelectedNode = node;
 			EditLabel(tree, node, "Cancelled", true);
 			EditLabel(tree, node, "", false);
 			Assert.Equal("Default Alternative", node.Item.Name);
 			Assert.Equal("Default Alternative", node.Text);
 
 			EditLabel(tree, node, "Wide channel", false);
+			tree.Current.InletGeometry.ChannelWidth = 500;
 			Assert.Equal("Wide channel", node.Item.Name);
+			Assert.Equal("Wide channel", node.Text);
+		}
+
+		// types into the box as a user does: focus in, text, focus out
+		void Enter(TextBox box, string text)
+		{
+			box.Focus();
+			box.Text = text;
+			tree.Focus();
+		}
+
+		[Fact]
+		public void AnEntryChangesTheShownItemOnly()
+		{
+			tree.SelectedNode = tree.Nodes[0].Nodes[1];
+			tree.SelectedNode = tree.Nodes[0].Nodes[0];
+			tree.SelectedNode = tree.Nodes[0].Nodes[1];
+			CalibrationItemPanel panel = Private.Field<CalibrationItemPanel>(form, "calibrationItemPanel1");
+			Enter(Private.Field<TextBox>(panel.hydroPanel1, "oceanTideText"), "0.6");
+			Assert.Equal(0.6, tree.Current.Hydro.Tide);
+			Assert.NotEqual(0.6, ((CalibrationItem)Project.Children[0]).Hydro.Tide);
 		}
 
 		[Fact]

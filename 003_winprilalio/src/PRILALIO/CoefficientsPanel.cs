@@ -39,8 +39,12 @@ namespace PRILALIO
 
 		private void ClearBindings()
 		{
+			// Mono's Remove leaves the binding listening to its control: keep it from writing into the item it leaves
+			kenText.DataBindings["Text"].DataSourceUpdateMode = DataSourceUpdateMode.Never;
 			kenText.DataBindings.Remove(kenText.DataBindings["Text"]);
+			kexText.DataBindings["Text"].DataSourceUpdateMode = DataSourceUpdateMode.Never;
 			kexText.DataBindings.Remove(kexText.DataBindings["Text"]);
+			manningsText.DataBindings["Text"].DataSourceUpdateMode = DataSourceUpdateMode.Never;
 			manningsText.DataBindings.Remove(manningsText.DataBindings["Text"]);
 		}
 

@@ -48,11 +48,18 @@ namespace PRILALIO
 
 		private void ClearBindings()
 		{
+			// Mono's Remove leaves the binding listening to its control: keep it from writing into the item it leaves
+			titleText.DataBindings["Text"].DataSourceUpdateMode = DataSourceUpdateMode.Never;
 			titleText.DataBindings.Remove(titleText.DataBindings["Text"]);
+			investigatorText.DataBindings["Text"].DataSourceUpdateMode = DataSourceUpdateMode.Never;
 			investigatorText.DataBindings.Remove(investigatorText.DataBindings["Text"]);
+			unitsCombo.DataBindings["SelectedItem"].DataSourceUpdateMode = DataSourceUpdateMode.Never;
 			unitsCombo.DataBindings.Remove(unitsCombo.DataBindings["SelectedItem"]);
+			coastCombo.DataBindings["SelectedItem"].DataSourceUpdateMode = DataSourceUpdateMode.Never;
 			coastCombo.DataBindings.Remove(coastCombo.DataBindings["SelectedItem"]);
+			ajText.DataBindings["Text"].DataSourceUpdateMode = DataSourceUpdateMode.Never;
 			ajText.DataBindings.Remove(ajText.DataBindings["Text"]);
+			exponentText.DataBindings["Text"].DataSourceUpdateMode = DataSourceUpdateMode.Never;
 			exponentText.DataBindings.Remove(exponentText.DataBindings["Text"]);
 		}
 

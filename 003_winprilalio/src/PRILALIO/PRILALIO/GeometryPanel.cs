@@ -80,10 +80,16 @@ namespace PRILALIO
 
         private void ClearBindings()
         {
+            // Mono's Remove leaves the binding listening to its control: keep it from writing into the item it leaves
+            surfaceAreaText.DataBindings["Text"].DataSourceUpdateMode = DataSourceUpdateMode.Never;
             surfaceAreaText.DataBindings.Remove(surfaceAreaText.DataBindings["Text"]);
+            radiusText.DataBindings["Text"].DataSourceUpdateMode = DataSourceUpdateMode.Never;
             radiusText.DataBindings.Remove(radiusText.DataBindings["Text"]);
+            lengthText.DataBindings["Text"].DataSourceUpdateMode = DataSourceUpdateMode.Never;
             lengthText.DataBindings.Remove(lengthText.DataBindings["Text"]);
+            widthText.DataBindings["Text"].DataSourceUpdateMode = DataSourceUpdateMode.Never;
             widthText.DataBindings.Remove(widthText.DataBindings["Text"]);
+            channelAreaText.DataBindings["Text"].DataSourceUpdateMode = DataSourceUpdateMode.Never;
             channelAreaText.DataBindings.Remove(channelAreaText.DataBindings["Text"]);
         }
 

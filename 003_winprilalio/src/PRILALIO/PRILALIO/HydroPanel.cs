@@ -57,8 +57,12 @@ namespace PRILALIO
 
         private void ClearBindings()
         {
+            // Mono's Remove leaves the binding listening to its control: keep it from writing into the item it leaves
+            oceanTideText.DataBindings["Text"].DataSourceUpdateMode = DataSourceUpdateMode.Never;
             oceanTideText.DataBindings.Remove(oceanTideText.DataBindings["Text"]);
+            overTideText.DataBindings["Text"].DataSourceUpdateMode = DataSourceUpdateMode.Never;
             overTideText.DataBindings.Remove(overTideText.DataBindings["Text"]);
+            periodText.DataBindings["Text"].DataSourceUpdateMode = DataSourceUpdateMode.Never;
             periodText.DataBindings.Remove(periodText.DataBindings["Text"]);
         }
 

@@ -804,6 +804,8 @@ namespace PRILALIO
 			if (itemNode != null)
 			{
 				itemNode.Item.Name = e.Label;
+				if (itemNode.Item == projectItemTree1.Current)
+					calibrationItemPanel1.alternativeNamePanel1.AlternativeName = e.Label;
 			}
 			dataChanged();
 		}
