@@ -46,7 +46,7 @@ namespace PRILALIO.Tests
 		}
 
 		[Fact]
-		public void PrintingTheProjectNodeDrawsTheSummaryTable()
+		public void PrintingTheProjectNodeOfAnyNameDrawsTheSummaryTable()
 		{
 			using (Form1 form = new Form1())
 			using (Bitmap page = new Bitmap(850, 1100))
@@ -54,6 +54,7 @@ namespace PRILALIO.Tests
 			{
 				form.Show();
 				Private.Call(form, "fileNewItem_Click", null, EventArgs.Empty);
+				Private.Field<ProjectItemTree>(form, "projectItemTree1").Nodes[0].Text = "Masonboro Inlet";
 				page.SetResolution(100, 100);
 				g.Clear(Color.White);
 				Rectangle margins = new Rectangle(100, 100, 650, 900);

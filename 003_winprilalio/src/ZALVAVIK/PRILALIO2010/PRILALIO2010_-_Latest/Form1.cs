@@ -1008,7 +1008,7 @@ namespace PRILALIO
 
 		private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
 		{
-			if (projectItemTree1.SelectedNode.Text == "Project")
+			if (((ItemNode)projectItemTree1.SelectedNode).Item is Project)
 			{
 			 summaryPanel2.PrintTable(e.Graphics, e.MarginBounds);
 			}
@@ -1024,6 +1024,8 @@ namespace PRILALIO
 		private void filePrintPreviewItem_Click(object sender, System.EventArgs e)
 		{
 			printPreviewDialog1.ShowDialog(this);
+			// Mono's preview leaves its own controller on the document: File > Print would only preview again
+			printDocument1.PrintController = new StandardPrintController();
 		}
 
 		private void filePrintSetupItem_Click(object sender, System.EventArgs e)
