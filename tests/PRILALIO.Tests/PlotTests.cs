@@ -84,9 +84,17 @@ namespace PRILALIO.Tests
 				AxPesgo chart = Chart(Private.Field<LinearPlot>(form, "linearPlot1"));
 				Assert.Equal(2, chart.Subsets);
 
-				Private.Field<TreeView>(form, "treeView1").Nodes[0].Checked = false;
+				TreeView tree = Private.Field<TreeView>(form, "treeView1");
+				tree.Nodes[0].Checked = false;
 				Assert.Equal(1, chart.Subsets);
 				Assert.Equal("Default Alternative", chart.get_SubsetLabels(0));
+
+				AxPesgo area = Chart(Private.Field<AreaPlot>(form, "areaPlot1"));
+				tree.Nodes[0].Checked = true;
+				form.PlotType = MultiPlotForm.MultiPlotType.Area;
+				Assert.Equal(2, area.Subsets);
+				tree.Nodes[1].Checked = false;
+				Assert.Equal(0, area.Subsets);
 			}
 		}
 	}

@@ -46,6 +46,12 @@ namespace PRILALIO
 		
 		public void SetData(AreaValues[] av,string[] names)
 		{
+			if (av.Length == 0)
+			{
+				axPesgo1.Subsets = av.Length;
+				axPesgo1.Points = 0;
+				return;
+			}
 			int acLength = 0;
 			int i = 0;
 			while (i<av[0].AcMax.Length && av[0].VcMax[i]!=0)
