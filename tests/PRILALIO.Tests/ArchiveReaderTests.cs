@@ -39,7 +39,10 @@ namespace PRILALIO.Tests
 			try
 			{
 				WriteArchive(path);
-				Project p = new ArchiveReader(path).Import();
+				Project p;
+				// the reader asks only to read, so a file that others hold open for reading only is read
+				using (new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read))
+					p = new ArchiveReader(path).Import();
 
 				Assert.Equal("Old Inlet", p.Name);
 				Assert.Equal("A. Investigator", p.Investigator);

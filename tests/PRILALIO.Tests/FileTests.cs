@@ -101,6 +101,7 @@ namespace PRILALIO.Tests
 			Preferences.MRUList mru = new Preferences.MRUList(4);
 			mru.Add("a.prilalio");
 			Preferences.Preferences saved = new Preferences.Preferences(name);
+			saved["MRU"] = new Preferences.MRUList(4);
 			saved["MRU"] = mru;
 			try
 			{

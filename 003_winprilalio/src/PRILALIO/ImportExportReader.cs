@@ -16,7 +16,7 @@ namespace PRILALIO
 
 		public Project Import()
 		{
-			BinaryReader reader = new BinaryReader(new FileStream(filename,FileMode.Open));
+			BinaryReader reader = new BinaryReader(new FileStream(filename,FileMode.Open,FileAccess.Read));
 
 			reader.ReadBytes(3072);
 

@@ -35,7 +35,7 @@ namespace Preferences
 		public object this[string s]
 		{
 			get{return table[s];}
-			set{table.Add(s, value);}
+			set{table[s] = value;}
 		}
 
 		public void Clear()
@@ -76,7 +76,7 @@ namespace Preferences
         /// </summary>
 		public void Load()
 		{
-			FileStream stream = new FileStream(Path.Combine(folder, filename), FileMode.Open);
+			FileStream stream = new FileStream(Path.Combine(folder, filename), FileMode.Open, FileAccess.Read);
 			try
 			{
 				SoapFormatter formatter = new SoapFormatter();

@@ -676,7 +676,7 @@ namespace PRILALIO
 				if (project == null)
 				{
 					XmlSerializer xml = new XmlSerializer(typeof(Project));
-					FileStream fs = new FileStream(filename,System.IO.FileMode.Open);
+					FileStream fs = new FileStream(filename,System.IO.FileMode.Open,System.IO.FileAccess.Read);
 					project = (Project) xml.Deserialize(fs);
 					projectOptionsPanel1.Project = project;
 					project.Filename = filename;
