@@ -32,7 +32,7 @@ namespace PRILALIO
 		private System.Windows.Forms.MenuItem filePrintItem;
 		private System.Windows.Forms.MenuItem filePrintPreviewItem;
 		private System.Windows.Forms.MenuItem filePrintSetupItem;
-		private System.Windows.Forms.MenuItem editItem;
+		private System.Windows.Forms.MenuItem editMenu;
 		private System.Windows.Forms.MenuItem editCopyItem;
 		private System.Windows.Forms.MenuItem editDeleteItem;
 		private System.Windows.Forms.ImageList treeIconList;
@@ -60,8 +60,8 @@ namespace PRILALIO
 		private System.Windows.Forms.ToolBarButton toolBarButton2;
 		private System.Windows.Forms.MenuItem editNewCalibration;
 		private System.Windows.Forms.MenuItem editNewAlternative;
-		private System.Windows.Forms.MenuItem menuItem1;
-		private System.Windows.Forms.MenuItem menuItem2;
+		private System.Windows.Forms.MenuItem helpMenu;
+		private System.Windows.Forms.MenuItem helpUsersGuide;
 		private System.Windows.Forms.HelpProvider helpProvider1;
 		private CalibrationItemPanel calibrationItemPanel1;
 		private ProjectOptionsPanel projectOptionsPanel1;
@@ -121,14 +121,14 @@ namespace PRILALIO
 			this.filePrintSetupItem = new System.Windows.Forms.MenuItem();
 			this.menuItem7 = new System.Windows.Forms.MenuItem();
 			this.fileExitItem = new System.Windows.Forms.MenuItem();
-			this.editItem = new System.Windows.Forms.MenuItem();
+			this.editMenu = new System.Windows.Forms.MenuItem();
 			this.editCopyItem = new System.Windows.Forms.MenuItem();
 			this.editDeleteItem = new System.Windows.Forms.MenuItem();
 			this.menuItem11 = new System.Windows.Forms.MenuItem();
 			this.editNewCalibration = new System.Windows.Forms.MenuItem();
 			this.editNewAlternative = new System.Windows.Forms.MenuItem();
-			this.menuItem1 = new System.Windows.Forms.MenuItem();
-			this.menuItem2 = new System.Windows.Forms.MenuItem();
+			this.helpMenu = new System.Windows.Forms.MenuItem();
+			this.helpUsersGuide = new System.Windows.Forms.MenuItem();
 			this.helpAbout = new System.Windows.Forms.MenuItem();
 			this.leftPanel = new System.Windows.Forms.Panel();
 			this.panel1 = new System.Windows.Forms.Panel();
@@ -174,8 +174,8 @@ namespace PRILALIO
 			// 
 			this.mainMenu1.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
 																					  this.fileMenu,
-																					  this.editItem,
-																					  this.menuItem1});
+																					  this.editMenu,
+																					  this.helpMenu});
 			// 
 			// fileMenu
 			// 
@@ -217,7 +217,7 @@ namespace PRILALIO
 			// 
 			this.fileSaveAsItem.Index = 3;
 			this.fileSaveAsItem.Text = "Save As...";
-			this.fileSaveAsItem.Click += new System.EventHandler(this.menuItem2_Click);
+			this.fileSaveAsItem.Click += new System.EventHandler(this.fileSaveAsItem_Click);
 			// 
 			// menuItem3
 			// 
@@ -253,17 +253,17 @@ namespace PRILALIO
 			this.fileExitItem.Text = "E&xit";
 			this.fileExitItem.Click += new System.EventHandler(this.fileExitItem_Click);
 			// 
-			// editItem
+			// editMenu
 			// 
-			this.editItem.Index = 1;
-			this.editItem.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.editMenu.Index = 1;
+			this.editMenu.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
 																					 this.editCopyItem,
 																					 this.editDeleteItem,
 																					 this.menuItem11,
 																					 this.editNewCalibration,
 																					 this.editNewAlternative});
-			this.editItem.Text = "Edit";
-			this.editItem.Popup += new System.EventHandler(this.editItem_Popup);
+			this.editMenu.Text = "Edit";
+			this.editMenu.Popup += new System.EventHandler(this.editMenu_Popup);
 			// 
 			// editCopyItem
 			// 
@@ -294,19 +294,19 @@ namespace PRILALIO
 			this.editNewAlternative.Text = "New Alternative";
 			this.editNewAlternative.Click += new System.EventHandler(this.projectNewAlternative_Click);
 			// 
-			// menuItem1
+			// helpMenu
 			// 
-			this.menuItem1.Index = 2;
-			this.menuItem1.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
-																					  this.menuItem2,
+			this.helpMenu.Index = 2;
+			this.helpMenu.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+																					  this.helpUsersGuide,
 																					  this.helpAbout});
-			this.menuItem1.Text = "Help";
+			this.helpMenu.Text = "Help";
 			// 
-			// menuItem2
+			// helpUsersGuide
 			// 
-			this.menuItem2.Index = 0;
-			this.menuItem2.Text = "Users &Guide";
-			this.menuItem2.Click += new System.EventHandler(this.menuItem2_Click_1);
+			this.helpUsersGuide.Index = 0;
+			this.helpUsersGuide.Text = "Users &Guide";
+			this.helpUsersGuide.Click += new System.EventHandler(this.helpUsersGuide_Click);
 			// 
 			// helpAbout
 			// 
@@ -342,7 +342,7 @@ namespace PRILALIO
 			this.projectItemTree1.TabIndex = 0;
 			this.projectItemTree1.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.projectItemTree1_AfterSelect);
 			this.projectItemTree1.BeforeSelect += new System.Windows.Forms.TreeViewCancelEventHandler(this.projectItemTree1_BeforeSelect);
-			this.projectItemTree1.AfterLabelEdit += new System.Windows.Forms.NodeLabelEditEventHandler(this.alternativeTree_AfterLabelEdit);
+			this.projectItemTree1.AfterLabelEdit += new System.Windows.Forms.NodeLabelEditEventHandler(this.projectItemTree1_AfterLabelEdit);
 			// 
 			// treeIconList
 			// 
@@ -710,7 +710,7 @@ namespace PRILALIO
 		}
 
 
-		private void menuItem2_Click(object sender, System.EventArgs e)
+		private void fileSaveAsItem_Click(object sender, System.EventArgs e)
 		{
 			saveFileDialog1.ShowDialog(this);
 		}
@@ -767,7 +767,7 @@ namespace PRILALIO
 			}
 		}
 
-		private void editItem_Popup(object sender, System.EventArgs e)
+		private void editMenu_Popup(object sender, System.EventArgs e)
 		{
 			editCopyItem.Enabled = projectItemTree1.Current != null;
 			editDeleteItem.Enabled = projectItemTree1.Current != null;
@@ -793,7 +793,7 @@ namespace PRILALIO
 			dataChanged();
 		}
 
-		private void alternativeTree_AfterLabelEdit(object sender, System.Windows.Forms.NodeLabelEditEventArgs e)
+		private void projectItemTree1_AfterLabelEdit(object sender, System.Windows.Forms.NodeLabelEditEventArgs e)
 		{
 			if (e.Label == null || e.Label.Length == 0)
 			{
@@ -1069,7 +1069,7 @@ namespace PRILALIO
 			ProcessCurrentNode(projectItemTree1.SelectedNode as ItemNode);
 		}
 
-		private void menuItem2_Click_1(object sender, System.EventArgs e)
+		private void helpUsersGuide_Click(object sender, System.EventArgs e)
 		{
 			try
 			{
