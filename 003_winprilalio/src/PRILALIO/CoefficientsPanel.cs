@@ -128,7 +128,7 @@ namespace PRILALIO
 			this.kenText.Size = new System.Drawing.Size(96, 20);
 			this.kenText.TabIndex = 3;
 			this.kenText.Text = "";
-			this.kenText.Validating+= new CancelEventHandler(this.kenText_Validating);
+			this.kenText.Validating+= new CancelEventHandler(this.numericText_Validating);
 			// 
 			// kexText
 			// 
@@ -137,7 +137,7 @@ namespace PRILALIO
 			this.kexText.Size = new System.Drawing.Size(96, 20);
 			this.kexText.TabIndex = 4;
 			this.kexText.Text = "";
-			this.kexText.Validating+= new CancelEventHandler(this.kenText_Validating);
+			this.kexText.Validating+= new CancelEventHandler(this.numericText_Validating);
 			// 
 			// manningsText
 			// 
@@ -146,7 +146,7 @@ namespace PRILALIO
 			this.manningsText.Size = new System.Drawing.Size(96, 20);
 			this.manningsText.TabIndex = 5;
 			this.manningsText.Text = "";
-			this.manningsText.Validating+= new CancelEventHandler(this.kenText_Validating);
+			this.manningsText.Validating+= new CancelEventHandler(this.numericText_Validating);
 			// 
 			// CoefficientsPanel
 			// 
@@ -164,10 +164,10 @@ namespace PRILALIO
 		}
 		#endregion
 
-		private void kenText_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+		private void numericText_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			try{
-				double d = double.Parse(((TextBox)sender).Text);
+				double.Parse(((TextBox)sender).Text);
 				errorProvider.SetError((TextBox)sender,string.Empty);
 			}
 			catch (Exception)

@@ -188,7 +188,7 @@ namespace PRILALIO
         this.surfaceAreaText.Size = new System.Drawing.Size(88, 20);
         this.surfaceAreaText.TabIndex = 5;
         this.surfaceAreaText.Text = "";
-        this.surfaceAreaText.Validating += new System.ComponentModel.CancelEventHandler(this.channelAreaText_Validating);
+        this.surfaceAreaText.Validating += new System.ComponentModel.CancelEventHandler(this.numericText_Validating);
         // 
         // radiusText
         // 
@@ -197,7 +197,7 @@ namespace PRILALIO
         this.radiusText.Size = new System.Drawing.Size(88, 20);
         this.radiusText.TabIndex = 6;
         this.radiusText.Text = "";
-        this.radiusText.Validating += new System.ComponentModel.CancelEventHandler(this.channelAreaText_Validating);
+        this.radiusText.Validating += new System.ComponentModel.CancelEventHandler(this.numericText_Validating);
         // 
         // lengthText
         // 
@@ -206,7 +206,7 @@ namespace PRILALIO
         this.lengthText.Size = new System.Drawing.Size(88, 20);
         this.lengthText.TabIndex = 7;
         this.lengthText.Text = "";
-        this.lengthText.Validating += new System.ComponentModel.CancelEventHandler(this.channelAreaText_Validating);
+        this.lengthText.Validating += new System.ComponentModel.CancelEventHandler(this.numericText_Validating);
         // 
         // widthText
         // 
@@ -215,7 +215,7 @@ namespace PRILALIO
         this.widthText.Size = new System.Drawing.Size(88, 20);
         this.widthText.TabIndex = 8;
         this.widthText.Text = "";
-        this.widthText.Validating += new System.ComponentModel.CancelEventHandler(this.channelAreaText_Validating);
+        this.widthText.Validating += new System.ComponentModel.CancelEventHandler(this.numericText_Validating);
         // 
         // channelAreaText
         // 
@@ -224,7 +224,7 @@ namespace PRILALIO
         this.channelAreaText.Size = new System.Drawing.Size(88, 20);
         this.channelAreaText.TabIndex = 9;
         this.channelAreaText.Text = "";
-        this.channelAreaText.Validating += new System.ComponentModel.CancelEventHandler(this.channelAreaText_Validating);
+        this.channelAreaText.Validating += new System.ComponentModel.CancelEventHandler(this.numericText_Validating);
         // 
         // basinAreaUnits
         // 
@@ -299,7 +299,7 @@ namespace PRILALIO
 		}
 		#endregion
 
-        private void channelAreaText_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        private void numericText_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             try
             {

@@ -157,7 +157,7 @@ namespace PRILALIO
             this.overTideText.TabIndex = 3;
             this.overTideText.Text = "";
             this.toolTip1.SetToolTip(this.overTideText, "1/2 of the tidal range");
-            this.overTideText.Validating += new System.ComponentModel.CancelEventHandler(this.periodText_Validating);
+            this.overTideText.Validating += new System.ComponentModel.CancelEventHandler(this.numericText_Validating);
             // 
             // oceanTideText
             // 
@@ -167,7 +167,7 @@ namespace PRILALIO
             this.oceanTideText.TabIndex = 2;
             this.oceanTideText.Text = "";
             this.toolTip1.SetToolTip(this.oceanTideText, "1/2 of the tidal range");
-            this.oceanTideText.Validating += new System.ComponentModel.CancelEventHandler(this.periodText_Validating);
+            this.oceanTideText.Validating += new System.ComponentModel.CancelEventHandler(this.numericText_Validating);
             // 
             // overTideLabel
             // 
@@ -200,7 +200,7 @@ namespace PRILALIO
             this.periodText.Size = new System.Drawing.Size(88, 20);
             this.periodText.TabIndex = 2;
             this.periodText.Text = "";
-            this.periodText.Validating += new System.ComponentModel.CancelEventHandler(this.periodText_Validating);
+            this.periodText.Validating += new System.ComponentModel.CancelEventHandler(this.numericText_Validating);
             // 
             // unitsLabel1
             // 
@@ -234,7 +234,7 @@ namespace PRILALIO
 		}
 		#endregion
 
-        private void periodText_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        private void numericText_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             try
             {

@@ -221,7 +221,7 @@ namespace PRILALIO
 			this.ajText.Size = new System.Drawing.Size(96, 20);
 			this.ajText.TabIndex = 9;
 			this.ajText.Text = "";
-			this.ajText.Validating += new CancelEventHandler(this.ajText_Validating);
+			this.ajText.Validating += new CancelEventHandler(this.numericText_Validating);
 			// 
 			// exponentText
 			// 
@@ -230,7 +230,7 @@ namespace PRILALIO
 			this.exponentText.Size = new System.Drawing.Size(96, 20);
 			this.exponentText.TabIndex = 11;
 			this.exponentText.Text = "";
-			this.exponentText.Validating += new CancelEventHandler(this.ajText_Validating);
+			this.exponentText.Validating += new CancelEventHandler(this.numericText_Validating);
 			// 
 			// ProjectOptionsPanel
 			// 
@@ -255,7 +255,7 @@ namespace PRILALIO
 		}
 		#endregion
 
-		private void ajText_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+		private void numericText_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			try
 			{
