@@ -373,8 +373,8 @@ namespace PRILALIO
 				}
 			}
 			//convert arraylist to array
-			string [] xa = new string[names.Count];
-			names.CopyTo(xa);
+			string [] labels = new string[names.Count];
+			names.CopyTo(labels);
 
 			AreaValues [] avs;
             //now display the data
@@ -384,7 +384,7 @@ namespace PRILALIO
 				plotData.CopyTo(avs);
 				this.areaPlot1.Visible = true;
 				this.linearPlot1.Visible = false;
-				this.areaPlot1.SetData(avs, xa);
+				this.areaPlot1.SetData(avs, labels);
 			}
 			else
 			{
@@ -392,7 +392,7 @@ namespace PRILALIO
 				plotData.CopyTo(tvs);
 				this.areaPlot1.Visible = false;
 				this.linearPlot1.Visible = true;
-				this.linearPlot1.SetData(tvs, xa, false);
+				this.linearPlot1.SetData(tvs, labels, false);
 			}
 		}
 

@@ -25,7 +25,7 @@ namespace PRILALIO
 			InitializeComponent();
 
 			// Add a mouse up delegate to handle context menu requests
-			this.MouseUp += new MouseEventHandler(alternativeTree_MouseUp);
+			this.MouseUp += new MouseEventHandler(ProjectItemTree_MouseUp);
 		}
 
 		/// <summary> 
@@ -55,7 +55,7 @@ namespace PRILALIO
 		#endregion
 
 		// Find a node by right-click location
-		private void alternativeTree_MouseUp(object sender, MouseEventArgs e)
+		private void ProjectItemTree_MouseUp(object sender, MouseEventArgs e)
 		{
 			if(e.Button==MouseButtons.Right)
 			{
@@ -78,11 +78,11 @@ namespace PRILALIO
 		}
 
 		// event handler for contextMenuInvoked
-		protected virtual void OnContextMenuInvoked(ProjectItem bo,Point p)
+		protected virtual void OnContextMenuInvoked(ProjectItem item,Point p)
 		{
 			if(ContextMenuInvoked != null)
             {
-				ContextMenuInvoked(this,new ContextMenuClickEventArgs(bo,p));
+				ContextMenuInvoked(this,new ContextMenuClickEventArgs(item,p));
 			}
 		}
 

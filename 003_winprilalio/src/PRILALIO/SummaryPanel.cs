@@ -42,9 +42,9 @@ namespace PRILALIO
 			// units whatever the page unit, so that on a printer text and lines would not meet
 			using (Bitmap image = new Bitmap(bounds.Width, bounds.Height))
 			{
-				using (Graphics ig = Graphics.FromImage(image))
+				using (Graphics imageGraphics = Graphics.FromImage(image))
 				{
-					DrawTable(ig, new Rectangle(0, 0, image.Width, image.Height));
+					DrawTable(imageGraphics, new Rectangle(0, 0, image.Width, image.Height));
 				}
 				g.DrawImage(image, bounds);
 			}
