@@ -5,11 +5,11 @@ namespace PRILALIO
 	
 
 	public class ContextMenuClickEventArgs {
-		public ProjectItem alternative;
+		public ProjectItem item;
 		public Point location;
 
 		public ContextMenuClickEventArgs(ProjectItem item, Point p) {
-			alternative = item;
+			this.item = item;
 			location = p;
 		}
 	}
