@@ -4,7 +4,7 @@ using Xunit;
 
 namespace PRILALIO.Tests
 {
-	// the edit jobs, through Form1 as the program joins them
+	// editing a project, through Form1 as the program joins its parts
 	public class EditTests : IDisposable
 	{
 		readonly Form1 form = new Form1();
