@@ -828,7 +828,7 @@ namespace PESGO32BLib {
         bool PngIsInterlaced { get; set; }
 
         [DispId(452)]
-        eGradientStyle JpgQuality { get; set; }
+        int JpgQuality { get; set; }
 
         [DispId(76)]
         bool AllowBestFitCurve { get; set; }

@@ -749,7 +749,7 @@ namespace AxPESGO32BLib
         }
         [DispId(452)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual PESGO32BLib.eGradientStyle JpgQuality
+        public virtual int JpgQuality
         {
             get
             {
