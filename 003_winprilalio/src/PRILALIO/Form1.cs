@@ -72,6 +72,7 @@ namespace PRILALIO
 		string filename = null;
 
 		private Preferences.Preferences preferences = new Preferences.Preferences();
+		private string[] mruShown = new string[0];
 		private System.Windows.Forms.MenuItem fileExampleItem;
 
 		public Form1()
@@ -670,6 +671,7 @@ namespace PRILALIO
 		private void LoadProject(string filename)
 		{
 			ArchiveReader ar = new ArchiveReader(filename);
+			Project previous = project;
 			try
 			{
 				this.project = ar.Import();
@@ -677,14 +679,24 @@ namespace PRILALIO
 				{
 					XmlSerializer xml = new XmlSerializer(typeof(Project));
 					FileStream fs = new FileStream(filename,System.IO.FileMode.Open,System.IO.FileAccess.Read);
-					project = (Project) xml.Deserialize(fs);
-					projectOptionsPanel1.Project = project;
-					project.Filename = filename;
-					fs.Close();
+					try
+					{
+						project = (Project) xml.Deserialize(fs);
+						projectOptionsPanel1.Project = project;
+						project.Filename = filename;
+					}
+					finally
+					{
+						fs.Close();
+					}
 				}
 				Preferences.MRUList mru = ((Preferences.MRUList) preferences["MRU"]);
 				mru.Add(filename);
 				ResetParents(project, null);
+				saveButton.Enabled = true;
+				printButton.Enabled = true;
+				newAlternativeButton.Enabled = true;
+				newCalibrationButton.Enabled = true;
 				plotButton.Enabled = true;
 				projectOptionsPanel1.Project = project;
 				project.ProjectChanged += new EventHandler(this.project_Changed);
@@ -692,6 +704,7 @@ namespace PRILALIO
 			}
 			catch(Exception)
 			{
+				project = previous;
 				MessageBox.Show(this,"Unable to read the selected file.");
 			}
 		}
@@ -742,7 +755,7 @@ namespace PRILALIO
 			filePrintPreviewItem.Enabled = (project != null);
 			//remove MRU items from display
 			Preferences.MRUList mru = ((Preferences.MRUList) preferences["MRU"]);
-			foreach(string s in mru.List)
+			foreach(string s in mruShown)
 			{
 				foreach(MenuItem mi in new System.Collections.ArrayList(fileMenu.MenuItems))
 				{
@@ -756,6 +769,7 @@ namespace PRILALIO
 				mi.Click += new EventHandler(this.mruItem_Click);
 				fileMenu.MenuItems.Add(fileMenu.MenuItems.Count - 1, mi);
 			}
+			mruShown = mru.List;
 		}
 
 		private void mruItem_Click(object sender, System.EventArgs e)
@@ -927,6 +941,7 @@ namespace PRILALIO
 						Control c = AreaPlot;
 						graphPanel.Controls.Remove(c);
 						OnControlRemoved(new ControlEventArgs(c));
+						c.Dispose();
 					}
 				}
 				else

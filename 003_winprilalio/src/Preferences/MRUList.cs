@@ -11,7 +11,7 @@ namespace Preferences
 	{
 		private string[] list;
 		private int count = 0;
-		public MRUList()
+		public MRUList() : this(4)
 		{
 			
 		}
